@@ -1,0 +1,6 @@
+using System;
+
+internal class JAAlreadyRegistException : Exception
+{
+    public JAAlreadyRegistException() { }
+}

@@ -1,0 +1,6 @@
+using System;
+
+internal class JABadParameterException : Exception
+{
+    public JABadParameterException() { }
+}

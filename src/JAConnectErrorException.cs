@@ -1,0 +1,6 @@
+using System;
+
+internal class JAConnectErrorException : Exception
+{
+    public JAConnectErrorException() { }
+}

@@ -1,0 +1,6 @@
+using System;
+
+internal class JACustomRoleException : Exception
+{
+    public JACustomRoleException() { }
+}

@@ -1,0 +1,6 @@
+using System;
+
+internal class JADeviceBusyException : Exception
+{
+    public JADeviceBusyException() { }
+}

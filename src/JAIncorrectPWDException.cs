@@ -1,0 +1,6 @@
+using System;
+
+internal class JAIncorrectPWDException : Exception
+{
+    public JAIncorrectPWDException() { }
+}

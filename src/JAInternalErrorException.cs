@@ -1,0 +1,6 @@
+using System;
+
+internal class JAInternalErrorException : Exception
+{
+    public JAInternalErrorException() { }
+}

@@ -1,0 +1,6 @@
+using System;
+
+internal class JALimitReachedException : Exception
+{
+    public JALimitReachedException() { }
+}

@@ -1,0 +1,6 @@
+using System;
+
+internal class JALoginFailedException : Exception
+{
+    public JALoginFailedException() { }
+}

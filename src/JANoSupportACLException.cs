@@ -1,0 +1,6 @@
+using System;
+
+internal class JANoSupportACLException : Exception
+{
+    public JANoSupportACLException() { }
+}

@@ -1,0 +1,6 @@
+using System;
+
+internal class JANotRegistException : Exception
+{
+    public JANotRegistException() { }
+}

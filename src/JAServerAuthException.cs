@@ -1,0 +1,6 @@
+using System;
+
+internal class JAServerAuthException : Exception
+{
+    public JAServerAuthException() { }
+}
