@@ -28,7 +28,7 @@ internal class JAAccessControl : IDisposable
             }
             // Forces the device into local PIN authentication with a minimum PIN length of 1
             // whenever authentication is off, PIN mode is unset or none, or the minimum length is
-            // anything other than 1. This write happens as a side effect of every public call that
+            // anything other than 1. This write can happen as a side effect of every public call that
             // validates settings.
             if ((settings.UserAuthenticationMode == userAuthenticationModeNameType.None) ||
                 (!settings.PINAuthenticationModeSpecified) ||
@@ -47,6 +47,7 @@ internal class JAAccessControl : IDisposable
                     settings.PINAuthentication = new pINAuthenticationSettingType();
                 }
                 settings.PINAuthentication.MinimumPINLength = 1;
+                settings.PINAuthentication.MinimumPINLengthSpecified = true;
                 m_agent.SetSecuritySetting(settings);
             }
             // Every role on the device must be a built-in name. A single custom role makes every
