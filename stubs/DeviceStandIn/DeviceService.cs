@@ -11,7 +11,7 @@ using Velrotro.ZenroRix.OutputManagement.Proxy;
 
 namespace DeviceStandIn
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
     public class DeviceService : IDeviceService
     {
         public const string Ns = "http://www.okizenrorix.com/type_tt/schemas/v1/OutputManagementService";
