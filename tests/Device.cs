@@ -17,12 +17,19 @@ internal sealed class Device : IDisposable
     public readonly string Port;
     readonly ServiceHost m_host;
 
+    // Mono's HTTP listener table is not thread-safe: the test classes run in parallel, so hosts
+    // are opened and closed one at a time.
+    static readonly object HostLock = new object();
+
     public Device(params string[] options)
     {
         Service = new DeviceService(LoginName, Password, options) { Output = TextWriter.Null };
         int port = FreePort();
         Port = port.ToString();
-        m_host = DeviceService.Host(Service, port);
+        lock (HostLock)
+        {
+            m_host = DeviceService.Host(Service, port);
+        }
     }
 
     public static int FreePort()
@@ -55,6 +62,9 @@ internal sealed class Device : IDisposable
 
     public void Dispose()
     {
-        m_host.Close();
+        lock (HostLock)
+        {
+            m_host.Close();
+        }
     }
 }
