@@ -191,6 +191,7 @@ internal class ClientAgent : IDisposable
         finally
         {
             m_client.Close();
+            m_client = null;                            // 次の呼び出しで Init() し直す
             if (logoutRequest != null) { logoutRequest.Dispose(); }
             if (logoutResp != null) { logoutResp.Dispose(); }
         }
@@ -262,10 +263,16 @@ internal class ClientAgent : IDisposable
     {
         if (bDisposing == true)
         {
-            // マネージリソース解放
-            if (m_token != null) { Logout(); }
-            if (m_token != null) { ((IDisposable)m_token).Dispose(); m_token = null; }
-            if (m_client != null) { ((IDisposable)m_client).Dispose(); m_client = null; }
+            // マネージリソース解放（ログアウトが失敗してもクライアントは解放する）
+            try
+            {
+                if (m_token != null) { Logout(); }
+            }
+            finally
+            {
+                if (m_token != null) { ((IDisposable)m_token).Dispose(); m_token = null; }
+                if (m_client != null) { ((IDisposable)m_client).Dispose(); m_client = null; }
+            }
 
             if(m_ipaddress != null) { m_ipaddress = null; }
             if(m_port != null) { m_port = null; }
@@ -344,7 +351,6 @@ internal class ClientAgent : IDisposable
         {
             if (securityRequest != null) { securityRequest.Dispose(); }
             if (securityResp != null) { securityResp.Dispose(); }
-            if (authType != null) { authType.Dispose(); }
         }
     }
 

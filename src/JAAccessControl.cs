@@ -211,16 +211,7 @@ internal class JAAccessControl : IDisposable
         }
         finally
         {
-            // This disposes the returned object as well if the proxy type implements IDisposable.
-            // Callers receive the same instance as ret.
-            if (userinfo != null)
-            {
-                IDisposable disposeObj = userinfo as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
+            // userinfo is the returned object: the caller disposes it.
             if (numbercheckfilter != null)
             {
                 IDisposable disposeObj = numbercheckfilter as IDisposable;
@@ -454,6 +445,7 @@ internal class JAAccessControl : IDisposable
         List<string> buildinstrlist = null;
         List<string> tmplist = null;
         bool judgelist = false;
+        bool denied = false;
         string[] ret;
         try
         {
@@ -477,30 +469,31 @@ internal class JAAccessControl : IDisposable
                 if (tmprolename != "User")
                 {
                     userrole = m_agent.GetRole(tmprolename);
+                    // Each role starts from false, so a role with no enabled permission is not
+                    // added. One permission outside "User", in any privilege, keeps it out.
+                    judgelist = false;
+                    denied = false;
                     foreach (privilegeType tmprivilege in userrole.Privilege)
                     {
                         foreach (nameEnableType tmpnameenable in tmprivilege.Permission)
                         {
                             if (tmpnameenable.Enable)
                             {
-                                // judgelist is not reset between roles. A role with no enabled
-                                // permission keeps the previous role's result, and the first role
-                                // checked starts from false.
                                 if (tmplist.Contains(tmpnameenable.Name))
                                 {
                                     judgelist = true;
                                 }
                                 else
                                 {
-                                    judgelist = false;
+                                    denied = true;
                                     break;
                                 }
                             }
                         }
-                        if (judgelist)
-                        {
-                            buildinstrlist.Add(tmprolename);
-                        }
+                    }
+                    if (judgelist && !denied)
+                    {
+                        buildinstrlist.Add(tmprolename);
                     }
                 }
             }

@@ -132,10 +132,11 @@ public class RuleTests
     }
 
     [Fact]
-    public void SessionEndedByTheDeviceLogsInAgain()
+    public void SessionEndedByTheDeviceOrByLogoutLogsInAgain()
     {
         using (var device = new Device())
         using (var control = device.Control())
+        using (var agent = new ClientAgent("127.0.0.1", device.Port, Device.LoginName, Device.Password))
         {
             control.RegistUserID(1234, 0);
             device.Service.EndAllSessions();
@@ -143,6 +144,10 @@ public class RuleTests
             control.RegistUserID(5678, 0);
 
             Assert.Equal("5678", device.User("5678").PIN);
+            sessionTokenType token = null;
+            agent.Login(Device.LoginName, Device.Password, ref token);
+            agent.Logout(token);
+            Assert.Equal(3, agent.GetUserList().Length);
         }
     }
 

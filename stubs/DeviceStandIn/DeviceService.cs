@@ -151,8 +151,10 @@ namespace DeviceStandIn
                 throw Failure("getRole", "ERR_EBS_COMMON_PAR_INVALID_VALUE", "Role does not exist");
             }
             Report("getRole", name + " " + string.Join(",", permissions[name]));
-            var privilege = new privilegeType { Permission = permissions["Administrator"].Select(p => new nameEnableType { Name = p, Enable = permissions[name].Contains(p) }).ToArray() };
-            return new getRoleResponse1 { getRoleResponse = new getRoleResponse { RoleSetting = new roleSettingType { Privilege = new[] { privilege } } } };
+            // Two privileges, as a device groups them: the everyday functions that "User" holds, then the rest.
+            string[][] groups = { permissions["User"], permissions["Administrator"].Except(permissions["User"]).ToArray() };
+            var privileges = groups.Select(g => new privilegeType { Permission = g.Select(p => new nameEnableType { Name = p, Enable = permissions[name].Contains(p) }).ToArray() });
+            return new getRoleResponse1 { getRoleResponse = new getRoleResponse { RoleSetting = new roleSettingType { Privilege = privileges.ToArray() } } };
         }
 
         public getUserListResponse1 getUserList(getUserListRequest request)
