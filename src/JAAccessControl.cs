@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using System.Runtime.InteropServices;
 using Velrotro.ZenroRix.OutputManagement.Proxy;
  
 internal class JAAccessControl : IDisposable
@@ -240,7 +239,6 @@ internal class JAAccessControl : IDisposable
         return ret;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     private bool IsEnableLocalAuthentication()
     {
         authenticationSettingType settings = null;
@@ -275,7 +273,6 @@ internal class JAAccessControl : IDisposable
         return ret;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
     private bool IsContainRole(string[] rolelist, string rolename)
     {
         int count;
@@ -1184,7 +1181,7 @@ internal class JAAccessControl : IDisposable
         return result;
     }
 
-    public int InfoMaxUserID(ref int maxuser, [MarshalAs(UnmanagedType.U1)] bool ssdmodel)
+    public int InfoMaxUserID(ref int maxuser, bool ssdmodel)
     {
         int result = 1;
         try
@@ -1709,7 +1706,7 @@ internal class JAAccessControl : IDisposable
     /// <summary>
     /// Only the managed path releases the agent. The finalizer path has nothing of its own to free.
     /// </summary>
-    protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+    protected virtual void Dispose(bool disposing)
     {
         if (disposing == true)
         {
