@@ -78,11 +78,7 @@ internal class JAAccessControl : IDisposable
         {
             if (settings != null)
             {
-                IDisposable disposeObj = settings as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
+                settings.Dispose();
             }
         }
     }
@@ -208,34 +204,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-            // userinfo is the returned object: the caller disposes it.
-            if (numbercheckfilter != null)
-            {
-                IDisposable disposeObj = numbercheckfilter as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (strlist != null)
-            {
-                IDisposable disposeObj = strlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (useridlist != null)
-            {
-                IDisposable disposeObj = useridlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return ret;
     }
 
@@ -263,11 +231,7 @@ internal class JAAccessControl : IDisposable
         {
             if (settings != null)
             {
-                IDisposable disposeObj = settings as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
+                settings.Dispose();
             }
         }
         return ret;
@@ -315,9 +279,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-        }
         return attribute;
     }
 
@@ -362,17 +323,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-            if (strlist != null)
-            {
-                IDisposable disposeObj = strlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return ret;
     }
 
@@ -415,17 +365,6 @@ internal class JAAccessControl : IDisposable
         catch (Exception ex)
         {
             throw ex;
-        }
-        finally
-        {
-            if (strlist != null)
-            {
-                IDisposable disposeObj = strlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
         }
         return ret;
     }
@@ -514,41 +453,6 @@ internal class JAAccessControl : IDisposable
         catch (Exception ex)
         {
             throw ex;
-        }
-        finally
-        {
-            if (userrole != null)
-            {
-                IDisposable disposeObj = userrole as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (tmpstrlist != null)
-            {
-                IDisposable disposeObj = tmpstrlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (buildinstrlist != null)
-            {
-                IDisposable disposeObj = buildinstrlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (tmplist != null)
-            {
-                IDisposable disposeObj = tmplist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
         }
         return ret;
     }
@@ -652,9 +556,6 @@ internal class JAAccessControl : IDisposable
     {
         int result = 1;
         userInfoType newuser = null;
-        createUser param = null;
-        createUserResponse ret = null;
-        sessionTokenType token = null;
         userInfoType[] useinfo = null;
         basicUserInfoType[] userid;
         try
@@ -766,45 +667,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-            if (token != null)
-            {
-                m_agent.Logout(token);
-            }
-            if (newuser != null)
-            {
-                IDisposable disposeObj = newuser as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (param != null)
-            {
-                IDisposable disposeObj = param as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (ret != null)
-            {
-                IDisposable disposeObj = ret as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (token != null)
-            {
-                IDisposable disposeObj = token as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return result;
     }
 
@@ -857,17 +719,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-            if (user != null)
-            {
-                IDisposable disposeObj = user as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return result;
     }
 
@@ -916,9 +767,6 @@ internal class JAAccessControl : IDisposable
         catch (Exception ex)
         {
             throw ex;
-        }
-        finally
-        {
         }
         return result;
     }
@@ -991,17 +839,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-            if (user != null)
-            {
-                IDisposable disposeObj = user as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return result;
     }
 
@@ -1036,9 +873,6 @@ internal class JAAccessControl : IDisposable
         catch (Exception ex)
         {
             throw ex;
-        }
-        finally
-        {
         }
         return result;
     }
@@ -1110,17 +944,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-            if (l != null)
-            {
-                IDisposable disposeObj = l as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return result;
     }
 
@@ -1166,17 +989,6 @@ internal class JAAccessControl : IDisposable
         catch (Exception ex)
         {
             throw ex;
-        }
-        finally
-        {
-            if (user != null)
-            {
-                IDisposable disposeObj = user as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
         }
         return result;
     }
@@ -1239,9 +1051,6 @@ internal class JAAccessControl : IDisposable
         catch (Exception ex)
         {
             throw ex;
-        }
-        finally
-        {
         }
         return result;
     }
@@ -1460,33 +1269,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-            if (tmpinfo != null)
-            {
-                IDisposable disposeObj = tmpinfo as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (buildinlist != null)
-            {
-                IDisposable disposeObj = buildinlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (extendedlist != null)
-            {
-                IDisposable disposeObj = extendedlist as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return result;
     }
 
@@ -1563,26 +1345,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-
-            if (info != null)
-            {
-                IDisposable disposeObj = info as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-            if (l != null)
-            {
-                IDisposable disposeObj = l as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
-        }
         return result;
     }
 
@@ -1654,9 +1416,6 @@ internal class JAAccessControl : IDisposable
         {
             throw ex;
         }
-        finally
-        {
-        }
         return result;
     }
 
@@ -1688,17 +1447,6 @@ internal class JAAccessControl : IDisposable
         catch (Exception ex)
         {
             throw ex;
-        }
-        finally
-        {
-            if (ret != null)
-            {
-                IDisposable disposeObj = ret as IDisposable;
-                if (disposeObj != null)
-                {
-                    disposeObj.Dispose();
-                }
-            }
         }
         return result;
     }
