@@ -251,7 +251,7 @@ internal class ClientAgent : IDisposable
         m_loginpwd = password;
     }
 
-    #region IDisponsable 実装
+    #region IDisposable 実装
 
     ///////////////////////////////////////////////////////////////////////////
     /// <summary>
@@ -270,7 +270,7 @@ internal class ClientAgent : IDisposable
             }
             finally
             {
-                if (m_token != null) { ((IDisposable)m_token).Dispose(); m_token = null; }
+                if (m_token != null) { m_token.Dispose(); m_token = null; }
                 if (m_client != null) { ((IDisposable)m_client).Dispose(); m_client = null; }
             }
 
@@ -547,8 +547,7 @@ internal class ClientAgent : IDisposable
                 m_client.Open();
             }
 
-            string[] n = new string[0];
-            infoResp = m_client.getUserInfo(token, n);
+            infoResp = m_client.getUserInfo(token, new string[0]);
 
             userInfos = infoResp.UserInfoList;
             return userInfos;

@@ -88,7 +88,6 @@ internal class JAAccessControl : IDisposable
         userInfoType userinfo = null;
         userInfoType[] prelist;
         bool find = false;
-        userInfoType ret;
         basicUserInfoType[] userlist = m_agent.GetUserList();
         // PIN users are created with their PIN as the name (see RegistUserID). Names of 1 to 9
         // digits are therefore the likely matches, and they are split into three search tiers to
@@ -96,7 +95,6 @@ internal class JAAccessControl : IDisposable
         Regex numbercheckfilter = new Regex(@"^\d{1,9}$");
         List<string> strlist = null;
         List<string> useridlist = null;
-        string[] tmparray = new string[1];
         try
         {
             strlist = new List<string>();
@@ -109,9 +107,7 @@ internal class JAAccessControl : IDisposable
                     // the search with one round trip.
                     if (temp.Name == pin)
                     {
-                        tmparray = new string[1];
-                        tmparray.SetValue(temp.UserID, 0);
-                        prelist = m_agent.GetUserInfo(tmparray);
+                        prelist = m_agent.GetUserInfo(new string[] { temp.UserID });
                         // Only user IDs shorter than 5 characters and PINs of 1 to 9 characters,
                         // other than "0", are treated as PIN accounts. The same test is repeated
                         // in every listing method, so it must change in all of them together.
@@ -198,13 +194,12 @@ internal class JAAccessControl : IDisposable
                     throw new JANotRegistException();
                 }
             }
-            ret = userinfo;
         }
         catch (Exception ex)
         {
             throw ex;
         }
-        return ret;
+        return userinfo;
     }
 
     private bool IsEnableLocalAuthentication()
@@ -285,7 +280,6 @@ internal class JAAccessControl : IDisposable
     private string[] ConvertACLtoRoleList(int attribute)
     {
         List<string> strlist = null;
-        string[] ret;
         try
         {
             strlist = new List<string>();
@@ -317,19 +311,17 @@ internal class JAAccessControl : IDisposable
             {
                 strlist.Remove("CopyOperator");
             }
-            ret = strlist.ToArray();
+            return strlist.ToArray();
         }
         catch (Exception ex)
         {
             throw ex;
         }
-        return ret;
     }
 
     private string[] ConvertACLtoRoleList(int attribute, string[] prerolelist)
     {
         List<string> strlist = null;
-        string[] ret;
         try
         {
             strlist = new List<string>();
@@ -360,13 +352,12 @@ internal class JAAccessControl : IDisposable
             {
                 strlist.Remove("CopyOperator");
             }
-            ret = strlist.ToArray();
+            return strlist.ToArray();
         }
         catch (Exception ex)
         {
             throw ex;
         }
-        return ret;
     }
 
     /// <summary>
@@ -382,7 +373,6 @@ internal class JAAccessControl : IDisposable
         List<string> tmplist = null;
         bool judgelist = false;
         bool denied = false;
-        string[] ret;
         try
         {
             userrole = m_agent.GetRole("User");
@@ -448,13 +438,12 @@ internal class JAAccessControl : IDisposable
                     tmpstrlist.Add(tmp);
                 }
             }
-            ret = tmpstrlist.ToArray();
+            return tmpstrlist.ToArray();
         }
         catch (Exception ex)
         {
             throw ex;
         }
-        return ret;
     }
 
     /// <summary>
@@ -470,25 +459,25 @@ internal class JAAccessControl : IDisposable
         {
             m_agent = new ClientAgent(ipaddress, port, username, password);
             m_buildinrole = new string[13];
-            m_buildinrole.SetValue("Administrator", 0);
-            m_buildinrole.SetValue("AccountManager", 1);
-            m_buildinrole.SetValue("CopyOperator", 2);
-            m_buildinrole.SetValue("ScanOperator", 3);
-            m_buildinrole.SetValue("Print", 4);
-            m_buildinrole.SetValue("PrintOperator", 5);
-            m_buildinrole.SetValue("eFilingOperator", 6);
-            m_buildinrole.SetValue("ColorPrintCopyOperator", 7);
-            m_buildinrole.SetValue("FaxOperator", 8);
-            m_buildinrole.SetValue("Auditor", 9);
-            m_buildinrole.SetValue("Guest", 10);
-            m_buildinrole.SetValue("User", 11);
-            m_buildinrole.SetValue("Fax", 12);
+            m_buildinrole[0] = "Administrator";
+            m_buildinrole[1] = "AccountManager";
+            m_buildinrole[2] = "CopyOperator";
+            m_buildinrole[3] = "ScanOperator";
+            m_buildinrole[4] = "Print";
+            m_buildinrole[5] = "PrintOperator";
+            m_buildinrole[6] = "eFilingOperator";
+            m_buildinrole[7] = "ColorPrintCopyOperator";
+            m_buildinrole[8] = "FaxOperator";
+            m_buildinrole[9] = "Auditor";
+            m_buildinrole[10] = "Guest";
+            m_buildinrole[11] = "User";
+            m_buildinrole[12] = "Fax";
             m_baserole = new string[5];
-            m_baserole.SetValue("CopyOperator", 0);
-            m_baserole.SetValue("ScanOperator", 1);
-            m_baserole.SetValue("Print", 2);
-            m_baserole.SetValue("ColorPrintCopyOperator", 3);
-            m_baserole.SetValue("Fax", 4);
+            m_baserole[0] = "CopyOperator";
+            m_baserole[1] = "ScanOperator";
+            m_baserole[2] = "Print";
+            m_baserole[3] = "ColorPrintCopyOperator";
+            m_baserole[4] = "Fax";
             m_ismono = false;
         }
         else
@@ -530,24 +519,24 @@ internal class JAAccessControl : IDisposable
             m_baserole = null;
         }
         m_buildinrole = new string[12];
-        m_buildinrole.SetValue("Administrator", 0);
-        m_buildinrole.SetValue("AccountManager", 1);
-        m_buildinrole.SetValue("CopyOperator", 2);
-        m_buildinrole.SetValue("ScanOperator", 3);
-        m_buildinrole.SetValue("Print", 4);
-        m_buildinrole.SetValue("PrintOperator", 5);
-        m_buildinrole.SetValue("eFilingOperator", 6);
-        m_buildinrole.SetValue("FaxOperator", 7);
-        m_buildinrole.SetValue("Auditor", 8);
-        m_buildinrole.SetValue("Guest", 9);
-        m_buildinrole.SetValue("User", 10);
-        m_buildinrole.SetValue("Fax", 11);
+        m_buildinrole[0] = "Administrator";
+        m_buildinrole[1] = "AccountManager";
+        m_buildinrole[2] = "CopyOperator";
+        m_buildinrole[3] = "ScanOperator";
+        m_buildinrole[4] = "Print";
+        m_buildinrole[5] = "PrintOperator";
+        m_buildinrole[6] = "eFilingOperator";
+        m_buildinrole[7] = "FaxOperator";
+        m_buildinrole[8] = "Auditor";
+        m_buildinrole[9] = "Guest";
+        m_buildinrole[10] = "User";
+        m_buildinrole[11] = "Fax";
 
         m_baserole = new string[4];
-        m_baserole.SetValue("CopyOperator", 0);
-        m_baserole.SetValue("ScanOperator", 1);
-        m_baserole.SetValue("Print", 2);
-        m_baserole.SetValue("Fax", 3);
+        m_baserole[0] = "CopyOperator";
+        m_baserole[1] = "ScanOperator";
+        m_baserole[2] = "Print";
+        m_baserole[3] = "Fax";
 
         m_ismono = true;
     }
@@ -592,9 +581,7 @@ internal class JAAccessControl : IDisposable
                 {
                     if (temp.Name == str)
                     {
-                        string[] tmparray = new string[1];
-                        tmparray.SetValue(temp.UserID, 0);
-                        useinfo = m_agent.GetUserInfo(tmparray);
+                        useinfo = m_agent.GetUserInfo(new string[] { temp.UserID });
                         if ((useinfo != null) && (useinfo.Length == 1))
                         {
                             useinfo[0].PIN = str;
@@ -730,8 +717,7 @@ internal class JAAccessControl : IDisposable
             ValidateDeviceSetting();
 
             // An empty ID array asks for all users in one call.
-            string[] empty = new string[0];
-            userInfoType[] users = m_agent.GetUserInfo(empty);
+            userInfoType[] users = m_agent.GetUserInfo(new string[0]);
             foreach (userInfoType user in users)
             {
                 // Deletes only accounts that pass the PIN-account test: ID shorter than 5, PIN of
@@ -794,19 +780,15 @@ internal class JAAccessControl : IDisposable
                 user.RoleList = ReplaceUserRole(user.RoleList);
             }
 
-            string[] prerolestr = ConvertACLtoRoleList(attribute, user.RoleList);
-            user.RoleList = prerolestr;
+            user.RoleList = ConvertACLtoRoleList(attribute, user.RoleList);
             // Group membership is cleared. With groups still attached, the device could grant
             // rights that the role list no longer shows.
             if ((user.GroupList != null) && (user.GroupList.Length > 0))
             {
-                string[] tmpe = new string[0];
-                user.GroupList = tmpe;
+                user.GroupList = new string[0];
             }
 
-            userInfoType[] ret = new userInfoType[1];
-            ret.SetValue(user, 0);
-            m_agent.SetUserInfo(ret);
+            m_agent.SetUserInfo(new userInfoType[] { user });
         }
         catch (System.ServiceModel.FaultException<eBridgeServiceExceptionType> ex)
         {
@@ -885,8 +867,7 @@ internal class JAAccessControl : IDisposable
         {
             ValidateDeviceSetting();
 
-            string[] empty = new string[0];
-            userInfoType[] users = m_agent.GetUserInfo(empty);
+            userInfoType[] users = m_agent.GetUserInfo(new string[0]);
 
             l = new List<int>();
 
@@ -1066,8 +1047,7 @@ internal class JAAccessControl : IDisposable
         {
             ValidateDeviceSetting();
 
-            string[] empty = new string[0];
-            userInfoType[] users = m_agent.GetUserInfo(empty);
+            userInfoType[] users = m_agent.GetUserInfo(new string[0]);
             buildinlist = new List<userInfoType>();
             extendedlist = new List<userInfoType>();
 
@@ -1282,8 +1262,7 @@ internal class JAAccessControl : IDisposable
         {
             ValidateDeviceSetting();
 
-            string[] empty = new string[0];
-            userInfoType[] users = m_agent.GetUserInfo(empty);
+            userInfoType[] users = m_agent.GetUserInfo(new string[0]);
 
             l = new List<JAUserInfo>();
 
@@ -1358,9 +1337,6 @@ internal class JAAccessControl : IDisposable
             if (IsEnableLocalAuthentication())
             {
                 basicUserInfoType[] useridlist = m_agent.GetUserList();
-                string[] tmparray;
-
-                tmparray = new string[1];
                 userInfoType[] prelist;
                 foreach (JAUserInfo info in jauserlist)
                 {
@@ -1368,8 +1344,7 @@ internal class JAAccessControl : IDisposable
                     {
                         if (userid.Name == info.UserName)
                         {
-                            tmparray.SetValue(userid.UserID, 0);
-                            prelist = m_agent.GetUserInfo(tmparray);
+                            prelist = m_agent.GetUserInfo(new string[] { userid.UserID });
                             // When the lookup does not return exactly one user, that name is
                             // skipped and its PIN is left unchanged.
                             if ((prelist == null) || (prelist.Length != 1))
@@ -1422,11 +1397,9 @@ internal class JAAccessControl : IDisposable
     public string GetModelName()
     {
         string result;
-        deviceBasicInfoType ret = null;
         try
         {
-            ret = m_agent.GetBasicDeviceInfo();
-            result = ret.CopierModel;
+            result = m_agent.GetBasicDeviceInfo().CopierModel;
         }
         catch (System.ServiceModel.FaultException<eBridgeServiceExceptionType> ex)
         {
