@@ -370,13 +370,13 @@ internal class JAAccessControl : IDisposable
         roleSettingType userrole = null;
         List<string> tmpstrlist = null;
         List<string> buildinstrlist = null;
-        List<string> tmplist = null;
+        List<string> permissionlist = null;
         bool judgelist = false;
         bool denied = false;
         try
         {
             userrole = m_agent.GetRole("User");
-            tmplist = new List<string>();
+            permissionlist = new List<string>();
             buildinstrlist = new List<string>();
             foreach (privilegeType tmprivilege in userrole.Privilege)
             {
@@ -384,7 +384,7 @@ internal class JAAccessControl : IDisposable
                 {
                     if (tmpnameenable.Enable)
                     {
-                        tmplist.Add(tmpnameenable.Name);
+                        permissionlist.Add(tmpnameenable.Name);
                     }
                 }
             }
@@ -405,7 +405,7 @@ internal class JAAccessControl : IDisposable
                         {
                             if (tmpnameenable.Enable)
                             {
-                                if (tmplist.Contains(tmpnameenable.Name))
+                                if (permissionlist.Contains(tmpnameenable.Name))
                                 {
                                     judgelist = true;
                                 }
@@ -545,8 +545,8 @@ internal class JAAccessControl : IDisposable
     {
         int result = 1;
         userInfoType newuser = null;
-        userInfoType[] useinfo = null;
-        basicUserInfoType[] userid;
+        userInfoType[] userinfos = null;
+        basicUserInfoType[] userlist;
         try
         {
             // Refusing the value before any device call means a bad attribute changes no settings
@@ -576,16 +576,16 @@ internal class JAAccessControl : IDisposable
 
             try
             {
-                userid = m_agent.GetUserList();
-                foreach (basicUserInfoType temp in userid)
+                userlist = m_agent.GetUserList();
+                foreach (basicUserInfoType temp in userlist)
                 {
                     if (temp.Name == str)
                     {
-                        useinfo = m_agent.GetUserInfo(new string[] { temp.UserID });
-                        if ((useinfo != null) && (useinfo.Length == 1))
+                        userinfos = m_agent.GetUserInfo(new string[] { temp.UserID });
+                        if ((userinfos != null) && (userinfos.Length == 1))
                         {
-                            useinfo[0].PIN = str;
-                            m_agent.SetUserInfo(useinfo);
+                            userinfos[0].PIN = str;
+                            m_agent.SetUserInfo(userinfos);
                             break;
                         }
                         else
@@ -597,14 +597,14 @@ internal class JAAccessControl : IDisposable
             }
             catch (Exception ex)
             {
-                if ((useinfo != null) && (useinfo.Length == 1))
+                if ((userinfos != null) && (userinfos.Length == 1))
                 {
-                    m_agent.DeleteUser(useinfo[0].UserID);
+                    m_agent.DeleteUser(userinfos[0].UserID);
                 }
                 else
                 {
-                    userid = m_agent.GetUserList();
-                    foreach (basicUserInfoType temp in userid)
+                    userlist = m_agent.GetUserList();
+                    foreach (basicUserInfoType temp in userlist)
                     {
                         if (temp.Name == str)
                         {
@@ -862,14 +862,14 @@ internal class JAAccessControl : IDisposable
     public int InfoUserID(ref int[] userid, ref int size)
     {
         int result = 1;
-        List<int> l = null;
+        List<int> pinlist = null;
         try
         {
             ValidateDeviceSetting();
 
             userInfoType[] users = m_agent.GetUserInfo(new string[0]);
 
-            l = new List<int>();
+            pinlist = new List<int>();
 
             foreach (userInfoType user in users)
             {
@@ -884,18 +884,18 @@ internal class JAAccessControl : IDisposable
                     }
                     // PINs are at most 9 characters, so any all-digit PIN fits in int. A PIN with
                     // non-digit characters would make int.Parse throw.
-                    l.Add(int.Parse(user.PIN));
+                    pinlist.Add(int.Parse(user.PIN));
                 }
             }
 
-            int newsize = l.Count;
+            int newsize = pinlist.Count;
             // Caller protocol: pass a buffer at least as large as the count to receive the PINs.
             // Otherwise userid comes back null with size set to the needed count, and the result
             // is 1 in both cases. A null userid works as a pure size query.
             if ((userid != null) && (userid.Length >= newsize))
             {
                 size = newsize;
-                userid = l.ToArray();
+                userid = pinlist.ToArray();
                 result = 1;
             }
             else
@@ -986,11 +986,11 @@ internal class JAAccessControl : IDisposable
             // without ssdmodel always get 10000.
             if (ssdmodel == true)
             {
-                abstractComponentType[] ac = m_agent.GetComponentInfo();
+                abstractComponentType[] components = m_agent.GetComponentInfo();
                 bool judge = false;
-                if ((ac != null) && (ac.Length > 0))
+                if ((components != null) && (components.Length > 0))
                 {
-                    foreach (abstractComponentType tmp in ac)
+                    foreach (abstractComponentType tmp in components)
                     {
                         if (tmp.Status == "Installed")
                         {
@@ -1040,16 +1040,16 @@ internal class JAAccessControl : IDisposable
     {
         int result = 1;
         userInfoType tmpinfo = null;
-        List<userInfoType> buildinlist = null;
-        List<userInfoType> extendedlist = null;
+        List<userInfoType> changedlist = null;
+        List<userInfoType> clearedlist = null;
         bool find;
         try
         {
             ValidateDeviceSetting();
 
             userInfoType[] users = m_agent.GetUserInfo(new string[0]);
-            buildinlist = new List<userInfoType>();
-            extendedlist = new List<userInfoType>();
+            changedlist = new List<userInfoType>();
+            clearedlist = new List<userInfoType>();
 
             // A Guest PIN account anywhere on the device aborts the rename before any change is
             // built.
@@ -1106,7 +1106,7 @@ internal class JAAccessControl : IDisposable
                                 tmpinfo.RoleList = ReplaceUserRole(tmpinfo.RoleList);
                             }
 
-                            buildinlist.Add(tmpinfo);
+                            changedlist.Add(tmpinfo);
 
                             bool judge = false;
                             foreach (userInfoType tmp in users)
@@ -1139,7 +1139,7 @@ internal class JAAccessControl : IDisposable
                                     tmpinfo.Status = tmp.Status;
                                     tmpinfo.UserID = tmp.UserID;
 
-                                    extendedlist.Add(tmpinfo);
+                                    clearedlist.Add(tmpinfo);
                                     judge = true;
                                     break;
                                 }
@@ -1195,7 +1195,7 @@ internal class JAAccessControl : IDisposable
                                 tmpinfo.RoleList = ReplaceUserRole(tmpinfo.RoleList);
                             }
 
-                            buildinlist.Add(tmpinfo);
+                            changedlist.Add(tmpinfo);
 
                             find = true;
                             break;
@@ -1210,9 +1210,9 @@ internal class JAAccessControl : IDisposable
 
             // Cleared-PIN entries go first. The device then sees the old PIN freed before another
             // account claims it, which avoids a "PIN exists" fault.
-            extendedlist.AddRange(buildinlist);
+            clearedlist.AddRange(changedlist);
 
-            m_agent.SetUserInfo(extendedlist.ToArray());
+            m_agent.SetUserInfo(clearedlist.ToArray());
         }
         catch (System.ServiceModel.FaultException<eBridgeServiceExceptionType> ex)
         {
@@ -1257,14 +1257,14 @@ internal class JAAccessControl : IDisposable
         int result = 1;
         int newsize = 0;
         JAUserInfo info = null;
-        List<JAUserInfo> l = null;
+        List<JAUserInfo> infolist = null;
         try
         {
             ValidateDeviceSetting();
 
             userInfoType[] users = m_agent.GetUserInfo(new string[0]);
 
-            l = new List<JAUserInfo>();
+            infolist = new List<JAUserInfo>();
 
             foreach (userInfoType user in users)
             {
@@ -1280,7 +1280,7 @@ internal class JAAccessControl : IDisposable
                     info.UserName = user.Name;
                     info.PIN = user.PIN;
 
-                    l.Add(info);
+                    infolist.Add(info);
                     // The size counts name + 1 + PIN + 2 characters per user, plus 1 at the end.
                     // For example, "ann" with PIN "12" needs 3+1+2+2 = 8, so 9 in total.
                     newsize += user.Name.Length;
@@ -1301,7 +1301,7 @@ internal class JAAccessControl : IDisposable
             }
             else
             {
-                jauserlist = l.ToArray();
+                jauserlist = infolist.ToArray();
             }
         }
         catch (System.ServiceModel.FaultException<eBridgeServiceExceptionType> ex)
@@ -1336,15 +1336,15 @@ internal class JAAccessControl : IDisposable
             // settings and does no role checks.
             if (IsEnableLocalAuthentication())
             {
-                basicUserInfoType[] useridlist = m_agent.GetUserList();
+                basicUserInfoType[] userlist = m_agent.GetUserList();
                 userInfoType[] prelist;
                 foreach (JAUserInfo info in jauserlist)
                 {
-                    foreach (basicUserInfoType userid in useridlist)
+                    foreach (basicUserInfoType user in userlist)
                     {
-                        if (userid.Name == info.UserName)
+                        if (user.Name == info.UserName)
                         {
-                            prelist = m_agent.GetUserInfo(new string[] { userid.UserID });
+                            prelist = m_agent.GetUserInfo(new string[] { user.UserID });
                             // When the lookup does not return exactly one user, that name is
                             // skipped and its PIN is left unchanged.
                             if ((prelist == null) || (prelist.Length != 1))
